@@ -15,6 +15,10 @@ namespace Starfield {
             if (disposing && (components != null)) {
                 components.Dispose();
             }
+            if (disposing) {
+                g.Dispose();
+                t.Dispose();
+            }
             base.Dispose(disposing);
         }
 

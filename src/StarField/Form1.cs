@@ -148,7 +148,9 @@ namespace Starfield {
                 dimens = new Size(size, size);
                 // MoveForward removes every star with z > 100 before painting, so magRatio stays
                 // at or below 1 and each colour channel at or below 255.
-                e.Graphics.FillEllipse(new SolidBrush(Color.FromArgb((int)(255 * magRatio), (int)(255 * magRatio), (int)(255 * magRatio))), new Rectangle(coords, dimens));
+                using (SolidBrush brush = new SolidBrush(Color.FromArgb((int)(255 * magRatio), (int)(255 * magRatio), (int)(255 * magRatio)))) {
+                    e.Graphics.FillEllipse(brush, new Rectangle(coords, dimens));
+                }
             }
         }
         #endregion
