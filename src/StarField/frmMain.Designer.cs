@@ -91,7 +91,7 @@ namespace StarField
             this.lblStar3.Name = "lblStar3";
             this.lblStar3.Size = new System.Drawing.Size(54, 54);
             this.lblStar3.TabIndex = 3;
-            this.lblStar3.Click += new System.EventHandler(this.label1_Click);
+            this.lblStar3.Click += new System.EventHandler(this.lblStar3_Click);
             // 
             // lblStar4
             // 

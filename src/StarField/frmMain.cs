@@ -29,10 +29,7 @@ namespace StarField
 
         }
 
-        /// <summary>
-        /// The designer wires this to lblStar3's Click despite its name.
-        /// </summary>
-        private void label1_Click(object sender, EventArgs e)
+        private void lblStar3_Click(object sender, EventArgs e)
         {
 
         }
