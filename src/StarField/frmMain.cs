@@ -75,7 +75,7 @@ namespace StarField
 
             //position the Label objects accross the entire form randlomly
             //use and incremental forloop because each label obj needs to be moved
-            for (int i = 0; i < 27; i++)
+            for (int i = 0; i < lblStars.Length; i++)
             {
                 // Width and Height here are the whole window, borders included, so a star can
                 // start partly outside the black client area.
