@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Starfield {
     public partial class Form1 : Form {
         bool isDebugMode = true;
-        Label f;
+        Label debugLabel;
 
         Graphics g;
         List<int[]> li_star;
@@ -89,10 +89,10 @@ namespace Starfield {
         private void InitCont() {
             this.Text = "Starfield";
             if (isDebugMode) {
-                f = new Label();
-                f.Width = 300;
-                f.ForeColor = Color.White;
-                this.Controls.Add(f);
+                debugLabel = new Label();
+                debugLabel.Width = 300;
+                debugLabel.ForeColor = Color.White;
+                this.Controls.Add(debugLabel);
 
             }
             rng = new Random();
@@ -176,7 +176,7 @@ namespace Starfield {
             // The magnitude is the cursor's distance from the centre divided by 50, capped at
             // steerMaxMag.
             this.steerMag = Math.Min(steerMaxMag, (int)(Math.Sqrt(Math.Pow(origin.X - this.PointToClient(System.Windows.Forms.Cursor.Position).X, 2)+ Math.Pow(origin.Y - this.PointToClient(System.Windows.Forms.Cursor.Position).Y, 2)) / 50));
-            f.Text = string.Format("{0} {1}", steerMag, steerMaxMag);
+            debugLabel.Text = string.Format("{0} {1}", steerMag, steerMaxMag);
 
             Calculate();
         }
