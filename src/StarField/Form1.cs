@@ -117,7 +117,7 @@ namespace Starfield {
         const double STAR_MAGNITUDE = 2;
         private void DrawStars(PaintEventArgs e) {
             
-            int chroma = 4;
+            int maxSize = 4;
             int minSize = 1;
             int size ;
             Point coords;
@@ -133,7 +133,7 @@ namespace Starfield {
                 magRatio = (decimal) Math.Pow((double)magRatio, STAR_MAGNITUDE*2);
                 // The diameter is magRatio squared times 3 plus 1, so it is 1 px for most of the
                 // depth and reaches 4 px only at z=100.
-                size= (int)(Math.Pow((double)magRatio, STAR_MAGNITUDE) * (chroma - minSize)) + minSize;
+                size= (int)(Math.Pow((double)magRatio, STAR_MAGNITUDE) * (maxSize - minSize)) + minSize;
                 // This changes the stored x and y on every paint, so steering builds up over time
                 // rather than being a view offset.
                 TranslateStar(li_star[i]);
