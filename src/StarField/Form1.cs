@@ -144,7 +144,7 @@ namespace Starfield {
                 if (x < 0 || y < 0 || x > w || y > h) {
                     continue;                    
                 }
-                coords = new Point(origin.X + (int)(li_star[i][0] * magRatio), origin.Y + (int)(li_star[i][1] * magRatio));
+                coords = new Point(x, y);
                 dimens = new Size(size, size);
                 // MoveForward removes every star with z > 100 before painting, so magRatio stays
                 // at or below 1 and each colour channel at or below 255.
